@@ -51,7 +51,7 @@ public class BtnEvent1 : MonoBehaviour {
 
     /// <summary>
     /// Compares each guess digit with all four answer digits: a same-position match adds to A, any
-    /// other match adds to B. With answer 4321 and guess 4123, the result is 1A2B.
+    /// other match adds to B. With answer 4321 and guess 4123, the result is 2A2B.
     /// </summary>
     public void ClickTest() {
         int a = 0;

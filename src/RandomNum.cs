@@ -38,9 +38,9 @@ public class RandomNum : MonoBehaviour {
         ctxt[3] = C4.gameObject.GetComponent<Text>();
 
         // Four distinct digits from 0 to 9, so the answer has no repeats.
-        genRnd(0, 9, 4);
+        genRnd(0, 9, CNum.Length);
 
-        for (int i = 0; i < 4; i++) {
+        for (int i = 0; i < ctxt.Length; i++) {
             ctxt[i].text = CNum[i].ToString();
         }
     }
